@@ -35,7 +35,7 @@ namespace Квалиф
                       A3, B3, C3,
                       A4, B4, C4,
                       A5, B5, C5;
-        ex2Theory Theory2 = new ex2Theory();
+        Theory Theory2 = new Theory();
 
         private void button1_Click(object sender, EventArgs e)
         {
@@ -110,7 +110,7 @@ namespace Квалиф
                     graphic.FillEllipse(Brushes.Red, (float)cx1 - 2, (float)cy1 - 2, 3, 3);
 
                 }
-                if (A2.Y == 647)
+                if (A2.Y == C2.Y)
                 {
                     timer2.Enabled = true;
                     timer2.Start();
