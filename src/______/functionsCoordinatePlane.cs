@@ -24,6 +24,7 @@ namespace Квалиф
             slopeK = -1 / slopeK;// Условие перпендикулярности
             middleSegment.X = (p1.X + p2.X) / 2; //  Нахождение середины отрезка AB
             middleSegment.Y = (p1.Y + p2.Y) / 2;
+            if (p1.Y == p2.Y) return new Point(middleSegment.X, middleSegment.Y + 8); // AB горизонтален, перпендикуляр вертикален
             double b2 = -slopeK * middleSegment.X + middleSegment.Y; // Находим b в формуле y2=kx2+b 
 
             pointPerpendicularLine.X = middleSegment.X + 8; // Нахождение x2 
@@ -212,6 +213,10 @@ namespace Квалиф
             else if (i == 2) coordinatePlaneXStepEqualsAHalf(x1, x2, y1, y2, gr);
             if (i == 3)
             {
+                x1 = -10;
+                x2 = 10;
+                y1 = -10;
+                y2 = 10;
                 coordinatePlane10Width10Height(x1, x2, y1, y2, gr);
             }
         }

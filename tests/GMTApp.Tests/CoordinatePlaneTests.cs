@@ -20,6 +20,8 @@ namespace Квалиф.Tests
                 Assert.Equal(0, plane.ytoj(5));
                 plane.drawCoordinateSystem(box, 3);
                 Assert.Equal(300, plane.xtoj(5));
+                plane.drawFromAboutCoordinateSystem(box, 3);
+                Assert.Equal(300, plane.xtoj(5));
 
                 Assert.Equal(2.5, plane.toX(300, box));
                 Assert.Equal(-2.5, plane.toX(100, box));
@@ -32,6 +34,10 @@ namespace Квалиф.Tests
             Point p = plane.perpendicularLine(a, b);
             Assert.NotEqual(new Point(50, 25), p);
             Assert.Equal(Distance(p, a), Distance(p, b), 6);
+            Point c = new Point(100, 0);
+            Point q = plane.perpendicularLine(a, c);
+            Assert.NotEqual(new Point(50, 0), q);
+            Assert.Equal(Distance(q, a), Distance(q, c), 6);
 
             using (TextBox y = new TextBox { Text = "2" }, x = new TextBox { Text = "3" }, n = new TextBox { Text = "4" })
                 Assert.Equal(5, plane.straightLine(2, y, x, n));
