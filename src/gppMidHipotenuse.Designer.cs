@@ -158,7 +158,7 @@ namespace Квалиф
             this.labelBuildA.Text = "Побудувати точку А";
             this.labelBuildA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelBuildA.MouseClick += new System.Windows.Forms.MouseEventHandler(this.labelBuildA_MouseClick);
-            this.labelBuildA.MouseDown += new System.Windows.Forms.MouseEventHandler(this.labelBuildB_MouseDown);
+            this.labelBuildA.MouseDown += new System.Windows.Forms.MouseEventHandler(this.labelBuildA_MouseDown);
             this.labelBuildA.MouseEnter += new System.EventHandler(this.labelBuildA_MouseEnter);
             // 
             // labelBuildAngle
@@ -188,7 +188,7 @@ namespace Квалиф
             this.labelBuildB.Text = "Побудувати точку В";
             this.labelBuildB.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelBuildB.MouseClick += new System.Windows.Forms.MouseEventHandler(this.labelBuildB_MouseClick);
-            this.labelBuildB.MouseDown += new System.Windows.Forms.MouseEventHandler(this.labelBuildB_MouseDown_1);
+            this.labelBuildB.MouseDown += new System.Windows.Forms.MouseEventHandler(this.labelBuildB_MouseDown);
             this.labelBuildB.MouseEnter += new System.EventHandler(this.labelBuildB_MouseEnter);
             // 
             // labelBuildGPP
@@ -216,7 +216,7 @@ namespace Квалиф
             this.buttonBuildGPP.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.buttonBuildGPP.TabIndex = 103;
             this.buttonBuildGPP.TabStop = false;
-            this.buttonBuildGPP.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox2_MouseMove);
+            this.buttonBuildGPP.MouseMove += new System.Windows.Forms.MouseEventHandler(this.buttonBuildGPP_MouseMove);
             // 
             // buttonBuildB
             // 

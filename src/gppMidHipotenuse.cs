@@ -446,7 +446,7 @@ namespace Квалиф
             labelBuildA.BringToFront();
         }
 
-        private void labelBuildB_MouseDown(object sender, MouseEventArgs e)
+        private void labelBuildA_MouseDown(object sender, MouseEventArgs e)
         {
             buttonBuildAHover.BringToFront();
             labelBuildA.BringToFront();
@@ -463,7 +463,7 @@ namespace Квалиф
             toBuildPoint = "A";
         }
 
-        private void labelBuildB_MouseDown_1(object sender, MouseEventArgs e)
+        private void labelBuildB_MouseDown(object sender, MouseEventArgs e)
         {
             buttonBuildBHover.BringToFront();
             labelBuildB.BringToFront();
@@ -498,7 +498,7 @@ namespace Квалиф
             labelBuildGPP.BringToFront();
         }
 
-        private void pictureBox2_MouseMove(object sender, MouseEventArgs e)
+        private void buttonBuildGPP_MouseMove(object sender, MouseEventArgs e)
         {
             buttonBuildGPPHover.BringToFront();
             labelBuildGPP.BringToFront();
