@@ -98,42 +98,42 @@ namespace Квалиф
 
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            string tmp = treeView1.SelectedNode.Name;
-            if (tmp == "OsnGPP")
+            string nodeName = treeView1.SelectedNode.Name;
+            if (nodeName == "OsnGPP")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\Основные ГМТ.htm");
 
-            } if (tmp == "Circle2D")
+            } if (nodeName == "Circle2D")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\1 Коло.htm");
-            } if (tmp == "MidPerpend2D")
+            } if (nodeName == "MidPerpend2D")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\2 Серединний перпендикуляр.htm");
-            } if (tmp == "MidAngle2D")
+            } if (nodeName == "MidAngle2D")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\3 Бісектриса.htm");
-            } if (tmp == "2ParalLines2D")
+            } if (nodeName == "2ParalLines2D")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\4 Пара паралельних прямих.htm");
-            } if (tmp == "1ParalLine2D")
+            } if (nodeName == "1ParalLine2D")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\5 Пряма, паралельна двум заданим.htm");
-            } if (tmp == "Comparison")
+            } if (nodeName == "Comparison")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\Порівняльна характеристика.htm");
-            } if (tmp == "Circle3D")
+            } if (nodeName == "Circle3D")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\1 - Сфера.htm"); ;
-            } if (tmp == "MidPerpend3D")
+            } if (nodeName == "MidPerpend3D")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\2 - Серединний перпенд.htm");
-            } if (tmp == "MidAngle3D")
+            } if (nodeName == "MidAngle3D")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\3 - Бісектриса.htm");
-            } if (tmp == "4Comparison")
+            } if (nodeName == "4Comparison")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\4 - Циліндр.htm");
-            } if (tmp == "MethodGPP")
+            } if (nodeName == "MethodGPP")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\Метод ГМТ.htm");
             }

@@ -235,14 +235,14 @@ namespace Квалиф
             if (x > pictureBoxWidth / 2) // если это х после оси
             {
                 x -= pictureBoxWidth / 2;
-                double widthOfCell1 = pictureBoxWidth / 10; // ширина одной ячейки
-                return Math.Round(x / widthOfCell1, 1);
+                double widthOfCell = pictureBoxWidth / 10; // ширина одной ячейки
+                return Math.Round(x / widthOfCell, 1);
             }
             else if (x < pictureBoxWidth / 2) // если это х до оси
             {
                 x -= pictureBoxWidth / 2;
-                double widthOfCell2 = pictureBoxWidth / 10;
-                return Math.Round(x / widthOfCell2, 1);
+                double widthOfCell = pictureBoxWidth / 10;
+                return Math.Round(x / widthOfCell, 1);
             }
             else
                 return 0;
@@ -253,14 +253,14 @@ namespace Квалиф
             if (y < pictureBoxHeight / 2) // если это y после оси
             {
                 y -= pictureBoxHeight / 2;
-                double heightOfCell1 = pictureBoxHeight / 10;
-                return -Math.Round(y / heightOfCell1, 1);
+                double heightOfCell = pictureBoxHeight / 10;
+                return -Math.Round(y / heightOfCell, 1);
             }
             else if (y > pictureBoxHeight / 2) // если это y до оси
             {
                 y -= pictureBoxHeight / 2;
-                double heightOfCell2 = pictureBoxHeight / 10;
-                return -Math.Round(y / heightOfCell2, 1);
+                double heightOfCell = pictureBoxHeight / 10;
+                return -Math.Round(y / heightOfCell, 1);
             }
             else
                 return 0;

@@ -35,7 +35,7 @@ namespace Квалиф
                       A3, B3, C3,
                       A4, B4, C4,
                       A5, B5, C5;
-        Theory Theory2 = new Theory();
+        Theory theory = new Theory();
 
         private void button1_Click(object sender, EventArgs e)
         {
@@ -129,17 +129,17 @@ namespace Квалиф
                 A4.Y -= 1;
                 B4.X = (int)Math.Sqrt(Math.Pow(hipotenuse, 2) -
                                     Math.Pow(A4.Y - B4.Y, 2)) - A4.X + 100;
-                var graphic11 = pictureBox1.CreateGraphics();
-                double cx112 = (B4.X - A4.X) / 2 + A4.X,
-                       cy112 = (B4.Y - A4.Y) / 2 + A4.Y;
+                var graphic = pictureBox1.CreateGraphics();
+                double cx = (B4.X - A4.X) / 2 + A4.X,
+                       cy = (B4.Y - A4.Y) / 2 + A4.Y;
 
                 try
                 {
-                    graphic11.DrawEllipse(Pens.Red, (float)cx112 - 2, (float)cy112 - 2, 3, 3);
-                    graphic11.FillEllipse(Brushes.Red, (float)cx112 - 2, (float)cy112 - 2, 3, 3);
+                    graphic.DrawEllipse(Pens.Red, (float)cx - 2, (float)cy - 2, 3, 3);
+                    graphic.FillEllipse(Brushes.Red, (float)cx - 2, (float)cy - 2, 3, 3);
 
-                    graphic11.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
-                    graphic11.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
+                    graphic.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
+                    graphic.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
                 }
                 catch (OverflowException) { }
             }
@@ -149,17 +149,17 @@ namespace Квалиф
                 B5.X = (int)Math.Sqrt(Math.Pow(hipotenuse, 2) -
                                     Math.Pow(A5.Y - B5.Y, 2)) - A5.X + 100;
 
-                var graphic111 = pictureBox1.CreateGraphics();
-                double cx1112 = (B5.X - A5.X) / 2 + A5.X,
-                       cy1112 = (B5.Y - A5.Y) / 2 + A5.Y;
+                var graphic = pictureBox1.CreateGraphics();
+                double cx = (B5.X - A5.X) / 2 + A5.X,
+                       cy = (B5.Y - A5.Y) / 2 + A5.Y;
 
                 try
                 {
-                    graphic111.DrawEllipse(Pens.Red, (float)cx1112 - 2, (float)cy1112 - 2, 3, 3);
-                    graphic111.FillEllipse(Brushes.Red, (float)cx1112 - 2, (float)cy1112 - 2, 3, 3);
+                    graphic.DrawEllipse(Pens.Red, (float)cx - 2, (float)cy - 2, 3, 3);
+                    graphic.FillEllipse(Brushes.Red, (float)cx - 2, (float)cy - 2, 3, 3);
 
-                    graphic111.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
-                    graphic111.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
+                    graphic.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
+                    graphic.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
                 }
                 catch (OverflowException) { }
             }
@@ -173,16 +173,16 @@ namespace Квалиф
                 A4.Y -= 1;
                 B4.X = (int)Math.Sqrt(Math.Pow(hipotenuse, 2) -
                                     Math.Pow(A4.Y - B4.Y, 2)) - A4.X + 100;
-                var graphic11 = pictureBox1.CreateGraphics();
-                double cx112 = (B4.X - A4.X) / 2 + A4.X,
-                       cy112 = (B4.Y - A4.Y) / 2 + A4.Y;
+                var graphic = pictureBox1.CreateGraphics();
+                double cx = (B4.X - A4.X) / 2 + A4.X,
+                       cy = (B4.Y - A4.Y) / 2 + A4.Y;
 
                 try
                 {
-                    graphic11.DrawLine(this.pen, A.X, A.Y, B.X, B.Y);
-                    graphic11.FillEllipse(Brushes.Red, (float)cx112 - 2, (float)cy112 - 2, 3, 3);
-                    graphic11.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
-                    graphic11.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
+                    graphic.DrawLine(this.pen, A.X, A.Y, B.X, B.Y);
+                    graphic.FillEllipse(Brushes.Red, (float)cx - 2, (float)cy - 2, 3, 3);
+                    graphic.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
+                    graphic.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
                 }
                 catch (OverflowException)
                 {
@@ -347,8 +347,8 @@ namespace Квалиф
 
         private void buttonTheory_Click(object sender, EventArgs e)
         {
-            Theory2.StartPosition = FormStartPosition.CenterScreen;
-            Theory2.Show();
+            theory.StartPosition = FormStartPosition.CenterScreen;
+            theory.Show();
         }
 
         private void labelClear_MouseClick(object sender, MouseEventArgs e)

@@ -61,7 +61,7 @@ namespace Квалиф.Tests
                 task.Show();
                 Assert.Equal("Задача 2", task.Text);
                 Find<Button>(task, "buttonTheory").PerformClick();
-                var theory = Field<Theory>(task, "Theory2");
+                var theory = Field<Theory>(task, "theory");
                 Assert.True(theory.Visible);
                 Assert.Equal("Теорія", theory.Text);
                 Assert.Equal(3, Find<TreeView>(theory, "treeView1").Nodes.Count);
