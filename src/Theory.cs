@@ -123,7 +123,7 @@ namespace Квалиф
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\Порівняльна характеристика.htm");
             } if (nodeName == "Circle3D")
             {
-                webBrowser1.Navigate(path + "\\wordFiles\\Theory\\1 - Сфера.htm"); ;
+                webBrowser1.Navigate(path + "\\wordFiles\\Theory\\1 - Сфера.htm");
             } if (nodeName == "MidPerpend3D")
             {
                 webBrowser1.Navigate(path + "\\wordFiles\\Theory\\2 - Серединний перпенд.htm");

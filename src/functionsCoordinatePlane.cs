@@ -47,13 +47,13 @@ namespace Квалиф
             gr.DrawLine(p1, xtoj(x1), ytoj(0), xtoj(x2), ytoj(0));// ось x рисует
             gr.DrawLine(p1, xtoj(0), ytoj(y1), xtoj(0), ytoj(y2));
             Font f = new Font("arial", 8, FontStyle.Regular);  // numbers ot x and y
-            for (int i = (int)1; i <= x2; i++)
+            for (int i = 1; i <= x2; i++)
                 gr.DrawString(Convert.ToString(i), f,
                 Brushes.Blue, new Point(xtoj(i - 0.2), ytoj(-0.05)));
             for (int i = -1; i >= x1; i--)
                 gr.DrawString(Convert.ToString(i), f,
                 Brushes.Blue, new Point(xtoj(i - 0.2), ytoj(-0.05)));
-            for (int i = (int)1; i <= y2; i++)
+            for (int i = 1; i <= y2; i++)
                 gr.DrawString(Convert.ToString(i), f,
                 Brushes.Blue, new Point(xtoj(-0.3), ytoj(i + 0.1)));
             for (int i = -1; i >= y1; i--)
@@ -85,13 +85,13 @@ namespace Квалиф
             gr.DrawLine(p1, xtoj(x1), ytoj(0), xtoj(x2), ytoj(0));// ось x рисует
             gr.DrawLine(p1, xtoj(0), ytoj(y1), xtoj(0), ytoj(y2));
             Font f = new Font("arial", 8, FontStyle.Regular);  // numbers ot x and y
-            for (double i = 0.5; i <= (double)x2; i += 0.5)
+            for (double i = 0.5; i <= x2; i += 0.5)
                 gr.DrawString(Convert.ToString(i), f,
                 Brushes.Blue, new Point(xtoj(i - 0.2), ytoj(-0.05)));
-            for (double i = -0.5; i >= (double)x1; i -= 0.5)
+            for (double i = -0.5; i >= x1; i -= 0.5)
                 gr.DrawString(Convert.ToString(i), f,
                 Brushes.Blue, new Point(xtoj(i - 0.2), ytoj(-0.05)));
-            for (int i = (int)1; i <= y2; i++)
+            for (int i = 1; i <= y2; i++)
                 gr.DrawString(Convert.ToString(i), f,
                 Brushes.Blue, new Point(xtoj(-0.3), ytoj(i + 0.1)));
             for (int i = -1; i >= y1; i--)
@@ -123,25 +123,25 @@ namespace Квалиф
             gr.DrawLine(p1, xtoj(x1), ytoj(0), xtoj(x2), ytoj(0));// ось x рисует
             gr.DrawLine(p1, xtoj(0), ytoj(y1), xtoj(0), ytoj(y2));
             Font f = new Font("arial", 8, FontStyle.Regular);  // numbers ot x and y
-            for (double i = Math.PI; i <= (double)x2; i += Math.PI)
+            for (double i = Math.PI; i <= x2; i += Math.PI)
             {
                 gr.DrawString(Convert.ToString(Math.Round(i, 2)), f,
                 Brushes.Blue, new Point(xtoj(i - 0.2), ytoj(-0.05)));
                 gr.DrawLine(Pens.Blue, xtoj(i), ytoj(0.1), xtoj(i), ytoj(-0.1));
             }
-            for (double i = -Math.PI; i >= (double)x1; i -= Math.PI)
+            for (double i = -Math.PI; i >= x1; i -= Math.PI)
             {
                 gr.DrawString(Convert.ToString(Math.Round(i, 2)), f,
                  Brushes.Blue, new Point(xtoj(i - 0.2), ytoj(-0.05)));
                 gr.DrawLine(Pens.Blue, xtoj(i), ytoj(0.1), xtoj(i), ytoj(-0.1));
             }
-            for (double i = Math.PI; i <= (double)y2; i += Math.PI)
+            for (double i = Math.PI; i <= y2; i += Math.PI)
             {
                 gr.DrawString(Convert.ToString(Math.Round(i, 2)), f,
                 Brushes.Blue, new Point(xtoj(0.1), ytoj(i + 0.1)));
                 gr.DrawLine(Pens.Blue, xtoj(-0.1), ytoj(i), xtoj(0.1), ytoj(i));
             }
-            for (double i = -Math.PI; i >= (double)y1; i -= Math.PI)
+            for (double i = -Math.PI; i >= y1; i -= Math.PI)
             {
                 gr.DrawString(Convert.ToString(Math.Round(i, 2)), f,
                 Brushes.Blue, new Point(xtoj(0.1), ytoj(i + 0.1)));

@@ -89,7 +89,7 @@ namespace Квалиф
                 try
                 {
                     graphic.DrawLine(Pens.White, A2.X, A2.Y - 3,
-                    (float)(int)Math.Sqrt(Math.Pow(hipotenuse, 2) -
+                    (int)Math.Sqrt(Math.Pow(hipotenuse, 2) -
                                            Math.Pow(A2.Y - 3f - B2.Y, 2)) - A2.X + 100, B2.Y);
                     graphic.DrawLine(Pens.Black, A2.X, A2.Y, B2.X, B2.Y);
                     graphic.DrawLine(Pens.Black, A2.X, A.Y, C2.X, C2.Y);
