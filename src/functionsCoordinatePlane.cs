@@ -62,12 +62,17 @@ namespace Квалиф
             gr.DrawString("0", f,
                 Brushes.Blue, new Point(xtoj(-0.3), ytoj(-0.1)));
             //Подпись осей
+            Font axisFont = new Font("arial", 14, FontStyle.Regular);
             gr.DrawString("y",
-                   new Font("arial", 14, FontStyle.Regular),
+                   axisFont,
                    (Brushes.Black), new Point(xtoj(-0.3), ytoj(5)));
             gr.DrawString("x",
-            new Font("arial", 14, FontStyle.Regular),
+            axisFont,
             (Brushes.Black), new Point(xtoj(4.8), ytoj(-0.1)));
+            tr.Dispose();
+            p1.Dispose();
+            f.Dispose();
+            axisFont.Dispose();
         }
         public void coordinatePlaneXStepEqualsAHalf(double x1, double x2, double y1, double y2, Graphics gr)
         {
@@ -100,12 +105,17 @@ namespace Квалиф
             gr.DrawString("0", f,
                 Brushes.Blue, new Point(xtoj(-0.3), ytoj(-0.1)));
             //Подпись осей
+            Font axisFont = new Font("arial", 14, FontStyle.Regular);
             gr.DrawString("y",
-                   new Font("arial", 14, FontStyle.Regular),
+                   axisFont,
                    (Brushes.Black), new Point(xtoj(-0.3), ytoj(5)));
             gr.DrawString("x",
-            new Font("arial", 14, FontStyle.Regular),
+            axisFont,
             (Brushes.Black), new Point(xtoj(4.8), ytoj(-0.1)));
+            tr.Dispose();
+            p1.Dispose();
+            f.Dispose();
+            axisFont.Dispose();
         }
         public void coordinatePlane10Width10Height(double x1, double x2, double y1, double y2, Graphics gr)
         {
@@ -150,12 +160,17 @@ namespace Квалиф
             gr.DrawString("0", f,
                 Brushes.Blue, new Point(xtoj(-0.3), ytoj(-0.1)));
             //Подпись осей
+            Font axisFont = new Font("arial", 14, FontStyle.Regular);
             gr.DrawString("y",
-                   new Font("arial", 14, FontStyle.Regular),
+                   axisFont,
                    (Brushes.Black), new Point(xtoj(-0.3), ytoj(10)));
             gr.DrawString("x",
-            new Font("arial", 14, FontStyle.Regular),
+            axisFont,
             (Brushes.Black), new Point(xtoj(9.5), ytoj(-0.1)));
+            tr.Dispose();
+            p1.Dispose();
+            f.Dispose();
+            axisFont.Dispose();
         }
         public int xtoj(double x)
         {
@@ -175,6 +190,7 @@ namespace Квалиф
         }
         public void drawCoordinateSystem(PictureBox pictureBox1, int i) // очистка и рисование координатной плоскости
         {
+            gr?.Dispose();
             gr = pictureBox1.CreateGraphics();
             gr.Clear(Color.White);
             i1 = 0;
@@ -199,6 +215,7 @@ namespace Квалиф
         }
         public void drawFromAboutCoordinateSystem(PictureBox pictureBox1, int i) // рисование координатной плоскости поверх рисунка
         {
+            gr?.Dispose();
             gr = pictureBox1.CreateGraphics();
             i1 = 0;
             j1 = 0;
@@ -235,13 +252,13 @@ namespace Квалиф
             if (x > pictureBoxWidth / 2) // если это х после оси
             {
                 x -= pictureBoxWidth / 2;
-                double widthOfCell = pictureBoxWidth / 10; // ширина одной ячейки
+                double widthOfCell = pictureBoxWidth / (x2 - x1); // ширина одной ячейки
                 return Math.Round(x / widthOfCell, 1);
             }
             else if (x < pictureBoxWidth / 2) // если это х до оси
             {
                 x -= pictureBoxWidth / 2;
-                double widthOfCell = pictureBoxWidth / 10;
+                double widthOfCell = pictureBoxWidth / (x2 - x1);
                 return Math.Round(x / widthOfCell, 1);
             }
             else
@@ -253,13 +270,13 @@ namespace Квалиф
             if (y < pictureBoxHeight / 2) // если это y после оси
             {
                 y -= pictureBoxHeight / 2;
-                double heightOfCell = pictureBoxHeight / 10;
+                double heightOfCell = pictureBoxHeight / (y2 - y1);
                 return -Math.Round(y / heightOfCell, 1);
             }
             else if (y > pictureBoxHeight / 2) // если это y до оси
             {
                 y -= pictureBoxHeight / 2;
-                double heightOfCell = pictureBoxHeight / 10;
+                double heightOfCell = pictureBoxHeight / (y2 - y1);
                 return -Math.Round(y / heightOfCell, 1);
             }
             else

@@ -22,6 +22,7 @@ namespace Квалиф
         public int bx;
 
         public Pen pen;
+        private Pen penAC = new Pen(Color.Blue, 2), penCB = new Pen(Color.Blue, 4);
 
         public string toBuildPoint = "";
 
@@ -61,14 +62,15 @@ namespace Квалиф
                     graphic.DrawLine(Pens.Black, A1.X, A1.Y, B1.X, B1.Y);
                     graphic.DrawLine(Pens.Black, C1.X, C1.Y, (float)width - 400, B1.Y);
                     graphic.DrawLine(this.pen, A.X, A.Y, B.X, B.Y);
-                    graphic.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
-                    graphic.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);                    
+                    graphic.DrawLine(penAC, A.X, A.Y, C.X, C.Y);
+                    graphic.DrawLine(penCB, C.X, C.Y, B.X, B.Y);                    
 
                     graphic.DrawEllipse(Pens.Red, (float)cx - 2, (float)cy - 2, 3, 3);
                     graphic.FillEllipse(Brushes.Red, (float)cx - 2, (float)cy - 2, 3, 3);
                     graphic.DrawLine(Pens.Black, A1.X, A1.Y, C1.X, C1.Y);
                 }
                 catch (OverflowException) { }
+                graphic.Dispose();
             }
             else if ((C2.Y - A2.Y) < hipotenuse && (C2.Y - A2.Y) > 0)
             {
@@ -92,12 +94,12 @@ namespace Квалиф
                     (int)Math.Sqrt(Math.Pow(hipotenuse, 2) -
                                            Math.Pow(A2.Y - 3f - B2.Y, 2)) - A2.X + 100, B2.Y);
                     graphic.DrawLine(Pens.Black, A2.X, A2.Y, B2.X, B2.Y);
-                    graphic.DrawLine(Pens.Black, A2.X, A.Y, C2.X, C2.Y);
+                    graphic.DrawLine(Pens.Black, A2.X, A2.Y, C2.X, C2.Y);
                     graphic.DrawLine(Pens.Black, C2.X, C2.Y, B2.X, B2.Y);
 
                     graphic.DrawLine(this.pen, A.X, A.Y, B.X, B.Y);
-                    graphic.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
-                    graphic.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
+                    graphic.DrawLine(penAC, A.X, A.Y, C.X, C.Y);
+                    graphic.DrawLine(penCB, C.X, C.Y, B.X, B.Y);
                     graphic.DrawEllipse(Pens.Red, (float)cx - 2, (float)cy - 2, 3, 3);
                     graphic.FillEllipse(Brushes.Red, (float)cx - 2, (float)cy - 2, 3, 3);
                     graphic.DrawEllipse(Pens.Red, (float)cx1 - 2, (float)cy1 - 2, 3, 3);
@@ -110,6 +112,7 @@ namespace Квалиф
                     graphic.FillEllipse(Brushes.Red, (float)cx1 - 2, (float)cy1 - 2, 3, 3);
 
                 }
+                graphic.Dispose();
                 if (A2.Y == C2.Y)
                 {
                     timer2.Enabled = true;
@@ -138,10 +141,11 @@ namespace Квалиф
                     graphic.DrawEllipse(Pens.Red, (float)cx - 2, (float)cy - 2, 3, 3);
                     graphic.FillEllipse(Brushes.Red, (float)cx - 2, (float)cy - 2, 3, 3);
 
-                    graphic.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
-                    graphic.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
+                    graphic.DrawLine(penAC, A.X, A.Y, C.X, C.Y);
+                    graphic.DrawLine(penCB, C.X, C.Y, B.X, B.Y);
                 }
                 catch (OverflowException) { }
+                graphic.Dispose();
             }
             else if ((C5.Y - A5.Y) < hipotenuse && (C5.Y - A5.Y) > 0)
             {
@@ -158,10 +162,11 @@ namespace Квалиф
                     graphic.DrawEllipse(Pens.Red, (float)cx - 2, (float)cy - 2, 3, 3);
                     graphic.FillEllipse(Brushes.Red, (float)cx - 2, (float)cy - 2, 3, 3);
 
-                    graphic.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
-                    graphic.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
+                    graphic.DrawLine(penAC, A.X, A.Y, C.X, C.Y);
+                    graphic.DrawLine(penCB, C.X, C.Y, B.X, B.Y);
                 }
                 catch (OverflowException) { }
+                graphic.Dispose();
             }
         }
 
@@ -181,14 +186,15 @@ namespace Квалиф
                 {
                     graphic.DrawLine(this.pen, A.X, A.Y, B.X, B.Y);
                     graphic.FillEllipse(Brushes.Red, (float)cx - 2, (float)cy - 2, 3, 3);
-                    graphic.DrawLine(new Pen(Color.Blue, 2), A.X, A.Y, C.X, C.Y);
-                    graphic.DrawLine(new Pen(Color.Blue, 4), C.X, C.Y, B.X, B.Y);
+                    graphic.DrawLine(penAC, A.X, A.Y, C.X, C.Y);
+                    graphic.DrawLine(penCB, C.X, C.Y, B.X, B.Y);
                 }
                 catch (OverflowException)
                 {
                     C4.X = C.X;
                     C4.Y = C.Y;
                 }
+                graphic.Dispose();
 
             }
         }
@@ -656,7 +662,7 @@ namespace Квалиф
                 labelBuildBNotEnable.Visible = true;
                 isEnableButtonBuildB = false;
 
-                pictureBox1.BringToFront();
+                buttonBuildGPP.BringToFront();
                 labelBuildGPP.BringToFront();
                 buttonBuildGPPNotEnable.Visible = false;
                 labelBuildGPPNotEnable.Visible = false;

@@ -23,11 +23,11 @@ namespace Квалиф.Tests
                 plane.drawFromAboutCoordinateSystem(box, 3);
                 Assert.Equal(300, plane.xtoj(5));
 
-                Assert.Equal(2.5, plane.toX(300, box));
-                Assert.Equal(-2.5, plane.toX(100, box));
+                Assert.Equal(5, plane.toX(300, box));
+                Assert.Equal(-5, plane.toX(100, box));
                 Assert.Equal(0, plane.toX(200, box));
-                Assert.Equal(2.5, plane.toY(100, box));
-                Assert.Equal(-2.5, plane.toY(300, box));
+                Assert.Equal(5, plane.toY(100, box));
+                Assert.Equal(-5, plane.toY(300, box));
             }
 
             Point a = new Point(0, 0), b = new Point(100, 50);
